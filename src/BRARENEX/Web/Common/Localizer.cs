@@ -7,7 +7,7 @@ namespace BRARENEX.Web.Common {
         private static readonly ConcurrentDictionary<string, ResourceManager> Pages = new ConcurrentDictionary<string, ResourceManager>();
 
         /// <summary>
-        /// The string stored under key in the page's resource set (002_ASP/res/page.restext), or the
+        /// The string stored under key in the page's resource set (res/page.restext), or the
         /// key itself when the set lacks it.
         /// </summary>
         public static string T(HtmlHelper html, string page, string key) {
